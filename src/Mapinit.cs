@@ -37,7 +37,7 @@ public class Mapinit : MonoBehaviour {
 	int lc = Constants.GetLevelCompleted();
 	// Keeps the child index lc-2 from going negative.
 	if (lc<2) lc=2;
-	transform.position = transform.position - new Vector3 ((transform.GetChild (lc-2).position.x), 0, 0);
+	transform.position = transform.position - new Vector3 (transform.GetChild (lc-2).position.x, 0, 0);
 	Constants.GetLevelCompleted();
 
 	
